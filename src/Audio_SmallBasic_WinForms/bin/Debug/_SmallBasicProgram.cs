@@ -7,6 +7,8 @@ internal sealed class _SmallBasicProgram
   private static Primitive partynumber;
   private static Primitive excessparty;
 
+  internal static void Main() => _Main();
+
   internal static void _Main()
   {
     SmallBasicApplication.BeginProgram();
