@@ -12,6 +12,7 @@ namespace Microsoft.SmallBasic.Library
     public static implicit operator Primitive(string text) => new Primitive(text);
     public static implicit operator Primitive(decimal number) => new Primitive(number.ToString());
     public static Primitive operator +(Primitive left, Primitive right) => left.text + right.text;
+    public static Primitive operator -(Primitive left, Primitive right) => left.Number - right.Number;
     public static Primitive operator <=(Primitive left, Primitive right) => (left.Number <= right.Number).ToString();
     public static Primitive operator >=(Primitive left, Primitive right) => (left.Number >= right.Number).ToString();
     public static bool ConvertToBoolean(Primitive value) => value.text == "True";
@@ -39,7 +40,6 @@ namespace Microsoft.SmallBasic.Library
 
   public static class Math
   {
-    public static Primitive Remainder(Primitive dividend, Primitive divisor) => dividend.Number % divisor.Number;
     public static Primitive Ceiling(Primitive number) => decimal.Ceiling(number.Number);
   }
 }
