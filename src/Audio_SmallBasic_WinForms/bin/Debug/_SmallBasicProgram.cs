@@ -7,9 +7,7 @@ internal sealed class _SmallBasicProgram
   private static Primitive partynumber;
   private static Primitive excessparty;
 
-  internal static void Main() => _Main();
-
-  internal static void _Main()
+  internal static void Main()
   {
     SmallBasicApplication.BeginProgram();
     TextWindow.WriteLine((Primitive) "Welcome to Tony's Spumoni!");
