@@ -1,5 +1,4 @@
 using Microsoft.SmallBasic.Library;
-using System;
 using Microsoft.SmallBasic.Library.Internal;
 
 internal sealed class _SmallBasicProgram
