@@ -22,7 +22,7 @@ internal sealed class _SmallBasicProgram
       TextWindow.WriteLine((Primitive) "Actually uhh " + _SmallBasicProgram.partynumber + (Primitive) " people? Lets see if we could squeeze you in. Each table will fit 2 maybe 3...");
       Program.Delay((Primitive) 1000);
       _SmallBasicProgram.excessparty = _SmallBasicProgram.partynumber - (Primitive) 6;
-      TextWindow.WriteLine((Primitive) "I'm sure we could find " + Microsoft.SmallBasic.Library.Math.Ceiling(_SmallBasicProgram.excessparty) + (Primitive) " extra chairs around somewhere!");
+      TextWindow.WriteLine((Primitive) "I'm sure we could find " + Math.Ceiling(_SmallBasicProgram.excessparty) + (Primitive) " extra chairs around somewhere!");
     }
     TextWindow.PauseIfVisible();
     SmallBasicApplication.EndProgram();
